@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace Cytazo
+{
+    public class LinearMotion : MonoBehaviour
+    {
+    }
+}
