@@ -2,6 +2,7 @@ namespace FlatKit
 {
     using UnityEngine;
     using UnityEditor;
+    using UnityEngine.Experimental.Rendering;
 
 
     public class TerrainEditor : StylizedSurfaceEditor, ITerrainLayerCustomUI
@@ -22,9 +23,9 @@ namespace FlatKit
 
         public static bool TextureHasAlpha(Texture2D inTex)
         {
-            // Returns false for every input, including null, so no texture is ever reported as
-            // having alpha.
-            return false;
+            // Returns true when the texture's format has an alpha channel, false when it has none
+            // or the texture is null.
+            return inTex != null && GraphicsFormatUtility.HasAlphaChannel(inTex.format);
         }
 
         public override void OnGUI(MaterialEditor materialEditorIn, MaterialProperty[] properties)
