@@ -36,4 +36,21 @@ public class JobTests
         ITerrainLayerCustomUI layerUi = new TerrainEditor();
         Assert.False(layerUi.OnTerrainLayerGUI(new TerrainLayer(), new Terrain()));
     }
+
+    [Fact]
+    public void TextureHasAlphaFollowsTheFormat()
+    {
+        Assert.True(TerrainEditor.TextureHasAlpha(new Texture2D(2, 2, TextureFormat.RGBA32, false)));
+        Assert.False(TerrainEditor.TextureHasAlpha(new Texture2D(2, 2, TextureFormat.RGB24, false)));
+        Assert.False(TerrainEditor.TextureHasAlpha(null));
+    }
+
+    [Fact]
+    public void TooltipTablesTakeEntries()
+    {
+        FlatKit.StylizedSurface.Tooltips.Map.Add("_Color", "Base color");
+        FlatKit.Water.Tooltips.map.Add("_Depth", "Water depth");
+        Assert.Equal("Base color", FlatKit.StylizedSurface.Tooltips.Map["_Color"]);
+        Assert.Equal("Water depth", FlatKit.Water.Tooltips.map["_Depth"]);
+    }
 }

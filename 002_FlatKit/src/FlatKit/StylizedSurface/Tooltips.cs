@@ -8,6 +8,6 @@ namespace FlatKit.StylizedSurface
         /// Readonly blocks reassigning the field, but entries in the dictionary can still be added
         /// or changed.
         /// </summary>
-        public static readonly Dictionary<string, string> Map;
+        public static readonly Dictionary<string, string> Map = new();
     }
 }

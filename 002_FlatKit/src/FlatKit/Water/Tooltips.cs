@@ -7,6 +7,6 @@ namespace FlatKit.Water
         /// <summary>
         /// Not readonly, so any code can replace the whole table, not just its entries.
         /// </summary>
-        public static Dictionary<string, string> map;
+        public static Dictionary<string, string> map = new();
     }
 }
